@@ -6,8 +6,6 @@ using System.Data.SqlServerCe;
 using System.Management;
 using System.ComponentModel;
 
-using AForge.Video;
-using AForge.Video.DirectShow;
 
 namespace w_panel_opr
 {

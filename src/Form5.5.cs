@@ -9,8 +9,6 @@ using System.Drawing.Drawing2D;
 using System.Collections.Generic;
 using System.Data.SqlServerCe;
 using System.Drawing.Text;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using System.IO.Ports;
 using System.Security.Policy;
 

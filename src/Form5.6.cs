@@ -8,8 +8,6 @@ using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
-using AForge.Video.DirectShow;
-using AForge.Video;
 
 
 namespace w_panel_opr

@@ -9,8 +9,6 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Collections.Concurrent;
 using System.Timers;
-using AForge.Video;
-using AForge.Video.DirectShow;
 
 namespace w_panel_opr
 {
@@ -961,7 +959,7 @@ namespace w_panel_opr
             this.pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pictureBox2.TabIndex = 113;
             this.pictureBox2.TabStop = false;
-            this.pictureBox2.Click += new System.EventHandler(this.pictureBox2_Click_1);
+            this.pictureBox2.Click += new System.EventHandler(this.pictureBox29_Click);
             // 
             // btnterminalreset
             // 

@@ -1,7 +1,5 @@
 namespace w_panel_opr
 {
-    using AForge.Video;
-    using AForge.Video.DirectShow;
     using System;
     using System.ComponentModel;
     using System.Data.SqlServerCe;

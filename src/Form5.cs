@@ -4,8 +4,6 @@ using System.Data.SqlServerCe;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using System.Media;
 
 using System.Net.Sockets;
