@@ -1,12 +1,34 @@
 using System;
+using System.Net.Sockets;
 using System.Windows.Forms;
 
 namespace w_panel_opr
 {
     public partial class Form5 : Form
     {
+        // Paketi seçili zile (dataGridView1 satırı indexx: 0 IP, 1 PORT) gönderir; zilin tek baytlık
+        // cevabı bytes[0]'a okunur, 49 ('1') başarıdır. k = 1 ethtx9, 2 ethtx36, 3 ethtx128.
         void no(int k)
         {
+            byte[] paket = k == 1 ? ethtx9 : k == 2 ? ethtx36 : ethtx128;
+            string ip = Convert.ToString(dataGridView1[0, indexx].Value);
+            bytes[0] = 0;
+            try
+            {
+                using (TcpClient zil = new TcpClient())
+                {
+                    if (!zil.ConnectAsync(ip, Convert.ToInt32(dataGridView1[1, indexx].Value)).Wait(2000)) throw new SocketException();
+                    NetworkStream akis = zil.GetStream();
+                    akis.ReadTimeout = 2000;
+                    akis.Write(paket, 0, paket.Length);
+                    if (akis.Read(bytes, 0, 1) < 1) bytes[0] = 0;
+                }
+            }
+            catch (Exception)
+            {
+                bytes[0] = 0;
+                MessageBox.Show(lang314 + " " + ip + " " + lang315, lang296);
+            }
         }
 
         void btngateway_Click(object sender, EventArgs e)
@@ -57,8 +79,17 @@ namespace w_panel_opr
         {
         }
 
+        // Mesaj birkaç saniye görünür, sonra silinir ve zamanlayıcı durur.
         void timer1_Tick(object sender, EventArgs e)
         {
+            tools++;
+            if (tools >= 5)
+            {
+                rchmesaj.Text = "";
+                rchmesaj.Visible = false;
+                timer1.Enabled = false;
+                tools = 0;
+            }
         }
 
         void timer12_Tick(object sender, EventArgs e)

@@ -37,12 +37,23 @@ namespace w_panel_opr
         {
         }
 
+        // Veritabanı işleminin sonucu.
         void olumlu3()
         {
+            picboxinfo.Image = Properties.Resources.yesilok;
+            rchmesaj.Text = lang426;
+            timer1.Enabled = true;
+            rchmesaj.Visible = true;
+            tools = 0;
         }
 
         void olumsuz3()
         {
+            picboxinfo.Image = Properties.Resources.kirmiziok;
+            rchmesaj.Text = lang392;
+            timer1.Enabled = true;
+            rchmesaj.Visible = true;
+            tools = 0;
         }
     }
 }
