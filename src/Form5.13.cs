@@ -13,23 +13,11 @@ namespace w_panel_opr
         {
         }
 
-        void grup_oku()
-        {
-        }
-
-        void kart_grubu_oku()
-        {
-        }
-
         void asansor_oku()
         {
         }
 
         void asansor_tasi()
-        {
-        }
-
-        void kullanici_oku()
         {
         }
 

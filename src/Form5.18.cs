@@ -5,6 +5,18 @@ namespace w_panel_opr
 {
     public partial class Form5 : Form
     {
+        void grup_oku()
+        {
+        }
+
+        void kart_grubu_oku()
+        {
+        }
+
+        void kullanici_oku()
+        {
+        }
+
         void comboBox19_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
