@@ -353,7 +353,13 @@ namespace w_panel_opr
                 dataGridView1.Rows.RemoveAt(i);
 
             }
+            ipler_yaz();
+            ip_oku();
+        }
 
+        // ipler.txt'yi dataGridView1'den yeniden yazar (dataGridView1_CellEndEdit de çağırır).
+        void ipler_yaz()
+        {
             string s_ip = " ";
             string s_port = " ";
             string s_line1 = " ";
@@ -411,7 +417,6 @@ namespace w_panel_opr
             tusaktif = 0;
             progressBar1.Value = 0;
 
-            ip_oku();
         }
 
         private void dataGridView9_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
