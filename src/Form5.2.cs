@@ -118,9 +118,7 @@ namespace w_panel_opr
                 else
                 {
                     ethtx9[1] = 1;
-                    // Convert.ToByte on a double rounds to the nearest integer rather than
-                    // truncating.
-                    ethtx9[2] = Convert.ToByte(m / 256);
+                    ethtx9[2] = Convert.ToByte(Math.Floor(m / 256));
                     ethtx9[3] = Convert.ToByte(m % 256);
                     ethtx9[4] = 0;
                     ethtx9[5] = 0;

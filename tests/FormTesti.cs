@@ -27,6 +27,8 @@ namespace w_panel_opr.Tests
         [SetUp]
         public void Hazirla()
         {
+            Mesajlar.Clear();
+            Yanit = DialogResult.OK;
             eskiKlasor = Environment.CurrentDirectory;
             klasor = Path.Combine(Path.GetTempPath(), "w_panel_opr_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(klasor);
