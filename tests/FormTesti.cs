@@ -131,6 +131,8 @@ namespace w_panel_opr.Tests
         readonly Thread is_parcacigi;
         public readonly List<byte[]> Paketler = new List<byte[]>();
         public byte Cevap = (byte)'1';
+        // Where set, the whole reply sent instead of Cevap (e.g. the read command's longer answer).
+        public byte[] UzunCevap;
         public int Port { get { return ((IPEndPoint)dinleyici.LocalEndpoint).Port; } }
 
         public TestZili()
@@ -166,6 +168,7 @@ namespace w_panel_opr.Tests
                         catch (IOException) { }
                         if (n == 0) continue;
                         lock (Paketler) Paketler.Add(tampon.Take(n).ToArray());
+                        if (UzunCevap != null) { akis.Write(UzunCevap, 0, UzunCevap.Length); continue; }
                         akis.Write(new[] { Cevap }, 0, 1);
                     }
                 }
