@@ -55,6 +55,9 @@ namespace w_panel_opr.Tests
         [Test]
         public void RoleSuresiIkiBaytKomut19VeMesgulkenTusYutulur()
         {
+            Yaz("textBox26", "40");
+            Tus("textBox26_KeyPress", '\r');
+            CollectionAssert.AreEqual(Paket9(19, 1, 0, 200), Son);
             Yaz("textBox61", "40");
             Tus("textBox61_KeyPress", '\r');
             CollectionAssert.AreEqual(Paket9(19, 2, 0, 200), Son);
@@ -68,7 +71,7 @@ namespace w_panel_opr.Tests
 
             AlanYaz("tusaktif", 1);
             Tus("textBox106_KeyPress", '\r');
-            Assert.AreEqual(2, zil.Paketler.Count);
+            Assert.AreEqual(3, zil.Paketler.Count);
             Assert.AreEqual(0, Alan<int>("tusaktif"));
         }
 
