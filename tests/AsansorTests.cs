@@ -8,13 +8,11 @@ namespace w_panel_opr.Tests
     [TestFixture]
     public class AsansorTests : FormTesti
     {
-        // Mesajlar and Yanit outlive a test (NUnit keeps one fixture object); an empty bell list keeps Load quiet.
+        // An empty bell list keeps Load quiet.
         [SetUp]
         public void Sifirla()
         {
             File.WriteAllText(Path.Combine(klasor, "ipler.txt"), "");
-            Mesajlar.Clear();
-            Yanit = DialogResult.OK;
         }
 
         DataGridView Duraklar { get { return Alan<DataGridView>("dataGridView24"); } }

@@ -16,7 +16,6 @@ namespace w_panel_opr.Tests
         [SetUp]
         public void ZilAc()
         {
-            Mesajlar.Clear(); // the fixture's one instance keeps the list between tests
             zil = new TestZili();
             File.WriteAllText(Path.Combine(klasor, "ipler.txt"), "127.0.0.1;" + zil.Port + ";h;m;m; ; ;STATIK IP;H;ZİL;1;4;\n");
             Ac();
