@@ -120,6 +120,17 @@ namespace w_panel_opr.Tests
             Cagir(ad, form, new KeyPressEventArgs(tus));
         }
 
+        // A bell row (127.0.0.1) in the working folder's ipler.txt, as pictureBox49_Click writes it.
+        protected void ZilSatiri(int port, string z48 = "4")
+        {
+            File.WriteAllText(Path.Combine(klasor, "ipler.txt"), "127.0.0.1;" + port + ";h;m;m; ; ;STATIK IP;H;ZİL;1;" + z48 + ";\n");
+        }
+
+        protected string L(int n)
+        {
+            return Alan<string>("lang" + n);
+        }
+
         protected string Mesaj
         {
             get { return Alan<RichTextBox>("rchmesaj").Text; }

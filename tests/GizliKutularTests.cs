@@ -17,7 +17,7 @@ namespace w_panel_opr.Tests
         public void ZilAc()
         {
             zil = new TestZili();
-            File.WriteAllText(Path.Combine(klasor, "ipler.txt"), "127.0.0.1;" + zil.Port + ";h;m;m; ; ;STATIK IP;H;ZİL;1;4;\n");
+            ZilSatiri(zil.Port);
             Ac();
         }
 
@@ -48,7 +48,6 @@ namespace w_panel_opr.Tests
 
         void Yaz(string kutu, string metin) { Alan<TextBox>(kutu).Text = metin; }
         void Sec(string ad) { Alan<RadioButton>(ad).Checked = true; }
-        string L(int n) { return Alan<string>("lang" + n); }
         byte[] Son { get { return zil.Paketler.Last(); } }
 
         [Test]

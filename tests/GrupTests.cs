@@ -133,7 +133,7 @@ namespace w_panel_opr.Tests
         {
             using (TestZili zil = new TestZili())
             {
-                File.WriteAllText(Path.Combine(klasor, "ipler.txt"), "127.0.0.1;" + zil.Port + ";h;m;m; ; ;STATIK IP;H;ZİL;1;4;\n");
+                ZilSatiri(zil.Port);
                 Sql("INSERT INTO ipler VALUES ('127.0.0.1'," + zil.Port + ",7,'A','G','ZİL'); INSERT INTO grup VALUES (1,'P'); INSERT INTO grup VALUES (2,'Ö');" +
                     "INSERT INTO kg_okuyucu (grup_no,og_no,r_termid,r_id) VALUES (1,3,7,2); INSERT INTO kg_okuyucu (grup_no,og_no,r_termid,r_id) VALUES (2,4,7,1);");
                 AcTemiz();

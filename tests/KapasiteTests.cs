@@ -29,7 +29,7 @@ namespace w_panel_opr.Tests
         {
             using (TestZili zil = new TestZili())
             {
-                File.WriteAllText(Path.Combine(klasor, "ipler.txt"), "127.0.0.1;" + zil.Port + ";h;m;m; ; ;STATIK IP;H;ZİL;1;4;\n");
+                ZilSatiri(zil.Port);
                 Sql("INSERT INTO ipler (ip,port,id_no,adi,tur) VALUES ('127.0.0.1'," + zil.Port + ",5,'Z','ZİL');" +
                     "INSERT INTO reader VALUES (5,2,'KAPI',1); INSERT INTO reader VALUES (5,3,'ARKA',2);");
                 Ac();

@@ -17,7 +17,7 @@ namespace w_panel_opr.Tests
         void SayfaAc(string okuyucu)
         {
             zil = new TestZili();
-            File.WriteAllText(Path.Combine(klasor, "ipler.txt"), "127.0.0.1;" + zil.Port + ";h;m;m; ; ;STATIK IP;H;ZİL;1;" + okuyucu + ";\n");
+            ZilSatiri(zil.Port, okuyucu);
             Sql("INSERT INTO ipler (ip, port, id_no, adi, tur) VALUES ('127.0.0.1', " + zil.Port + ", 7, 'Z', 'ZİL')");
             Ac();
             Tikla("buttonokuyucular_Click");

@@ -7,16 +7,11 @@ namespace w_panel_opr.Tests
     [TestFixture]
     public class VeritabaniTests : FormTesti
     {
-        void Zil(int port)
-        {
-            File.WriteAllText(Path.Combine(klasor, "ipler.txt"), "127.0.0.1;" + port + ";h;m;m; ; ;STATIK IP;H;ZİL;1;4;\n");
-        }
-
         [Test]
         public void AcilisYukleyicileriDoldurur()
         {
             Sql("INSERT INTO asansor VALUES (2,'BLOK A',5); INSERT INTO ipler VALUES ('127.0.0.1',9747,5,'KAPI',NULL,'ANA PANEL');");
-            Zil(9747);
+            ZilSatiri(9747);
             Ac();
             Assert.AreEqual(new object[] { "2 BLOK A" }, Alan<ComboBox>("comboBox20").Items);
             DataGridView g = Alan<DataGridView>("dataGridView3");
@@ -29,7 +24,7 @@ namespace w_panel_opr.Tests
         {
             using (TestZili zil = new TestZili())
             {
-                Zil(zil.Port);
+                ZilSatiri(zil.Port);
                 Ac();
                 foreach (string ad in new[] { "ESKI", "YENI" })
                 {

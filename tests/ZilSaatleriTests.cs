@@ -15,7 +15,7 @@ namespace w_panel_opr.Tests
         public void ZilKur()
         {
             zil = new TestZili();
-            File.WriteAllText(Path.Combine(klasor, "ipler.txt"), "127.0.0.1;" + zil.Port + ";h;m;m; ; ;STATIK IP;H;ZİL;1;4;\n");
+            ZilSatiri(zil.Port);
             Ac();
             Alan<TextBox>("textBox110").Text = "21";
             grid = Alan<DataGridView>("dataGridView2");

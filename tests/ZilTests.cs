@@ -17,7 +17,7 @@ namespace w_panel_opr.Tests
         public void ZilAc()
         {
             zil = new TestZili();
-            File.WriteAllText(Path.Combine(klasor, "ipler.txt"), "127.0.0.1;" + zil.Port + ";h;m;m; ; ;STATIK IP;H;ZİL;1;4;\n");
+            ZilSatiri(zil.Port);
             Ac();
         }
 
@@ -27,7 +27,6 @@ namespace w_panel_opr.Tests
             zil.Dispose();
         }
 
-        string L(int n) { return Alan<string>("lang" + n); }
 
         TextBox Kutu(string ad) { return Alan<TextBox>(ad); }
 
