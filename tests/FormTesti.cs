@@ -188,6 +188,7 @@ namespace w_panel_opr.Tests
             }
             catch (SocketException) { }
             catch (ObjectDisposedException) { }
+            catch (InvalidOperationException) { } // stopped between two packets
         }
 
         public void Dispose()
