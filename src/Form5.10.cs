@@ -1024,7 +1024,7 @@ namespace w_panel_opr
             this.panelethernet.Controls.Add(this.radioButton15);
             this.panelethernet.Controls.Add(this.radioButton14);
             this.panelethernet.Controls.Add(this.radioButton13);
-            this.panelethernet.Location = new System.Drawing.Point(468, 426);
+            this.panelethernet.Location = new System.Drawing.Point(434, 340);
             this.panelethernet.Name = "panelethernet";
             this.panelethernet.Size = new System.Drawing.Size(300, 80);
             this.panelethernet.TabIndex = 35;

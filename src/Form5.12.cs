@@ -282,14 +282,17 @@ namespace w_panel_opr
             string[] ad = Convert.ToString(dataGridView1[4, indexx].Value).Split(new[] { ' ' }, 2);
             textBox4.Text = ad[0];
             textBox84.Text = ad.Length > 1 ? ad[1] : "";
-            comboBox1.Text = Convert.ToString(dataGridView1[7, indexx].Value);
+            comboBox1.SelectedIndex = Convert.ToString(dataGridView1[7, indexx].Value) == lang443 ? 1 : 0; // öğeler: STATİK IP, OTOMATİK IP
             wintarihbul();
 
             // komut 1: zil bilgilerini oku (cevabı no_oku'da)
             paket9(1);
             byte[] c = no_oku();
             if (c == null)
+            {
+                textBox11.Text = textBox7.Text = "";
                 rchmesaj.Text = lang415;
+            }
             else
             {
                 textBox110.Text = Convert.ToString(c[36]);

@@ -88,7 +88,7 @@ namespace w_panel_opr
         void dataGridView2_MouseDown(object sender, MouseEventArgs e)
         {
             int i = dataGridView2.HitTest(e.X, e.Y).RowIndex;
-            if (e.Button == MouseButtons.Right && i >= 0) dataGridView2.CurrentCell = dataGridView2[0, i];
+            if (e.Button == MouseButtons.Right && i >= 0 && !dataGridView2.Rows[i].IsNewRow) dataGridView2.CurrentCell = dataGridView2[0, i];
         }
 
         void textBox63_KeyPress(object sender, KeyPressEventArgs e)

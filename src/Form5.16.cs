@@ -186,42 +186,42 @@ namespace w_panel_opr
 
         void textBox13_KeyPress(object sender, KeyPressEventArgs e)
         {
-            gizli_tus(e, gizli_saat);
+            if (e.KeyChar == 13) gizli_tus(e, gizli_saat); // harfleri KeyUp reddeder
         }
 
         void textBox14_KeyPress(object sender, KeyPressEventArgs e)
         {
-            gizli_tus(e, gizli_saat);
+            if (e.KeyChar == 13) gizli_tus(e, gizli_saat); // harfleri KeyUp reddeder
         }
 
         void textBox15_KeyPress(object sender, KeyPressEventArgs e)
         {
-            gizli_tus(e, gizli_saat);
+            if (e.KeyChar == 13) gizli_tus(e, gizli_saat); // harfleri KeyUp reddeder
         }
 
         void textBox16_KeyPress(object sender, KeyPressEventArgs e)
         {
-            gizli_tus(e, gizli_saat);
+            if (e.KeyChar == 13) gizli_tus(e, gizli_saat); // harfleri KeyUp reddeder
         }
 
         void textBox17_KeyPress(object sender, KeyPressEventArgs e)
         {
-            gizli_tus(e, gizli_saat);
+            if (e.KeyChar == 13) gizli_tus(e, gizli_saat); // harfleri KeyUp reddeder
         }
 
         void textBox85_KeyPress(object sender, KeyPressEventArgs e)
         {
-            gizli_tus(e, gizli_saat);
+            if (e.KeyChar == 13) gizli_tus(e, gizli_saat); // harfleri KeyUp reddeder
         }
 
         void textBox86_KeyPress(object sender, KeyPressEventArgs e)
         {
-            gizli_tus(e, gizli_saat);
+            if (e.KeyChar == 13) gizli_tus(e, gizli_saat); // harfleri KeyUp reddeder
         }
 
         void textBox87_KeyPress(object sender, KeyPressEventArgs e)
         {
-            gizli_tus(e, gizli_saat);
+            if (e.KeyChar == 13) gizli_tus(e, gizli_saat); // harfleri KeyUp reddeder
         }
 
         void textBox19_KeyPress(object sender, KeyPressEventArgs e) //Mesaj alanı turkce karakter yasak

@@ -105,11 +105,37 @@ namespace w_panel_opr.Tests
             CollectionAssert.AreEqual(new byte[] { 1, 0, 0, 0, 0, 0, 0, 1, 9 }, Son);
             Assert.AreEqual(new[] { "127", "0", "0", "1", "7", "SALON", "456 / 23", "23", "05.06.2024 - 08:30" },
                 new[] { "textBox5", "textBox37", "textBox38", "textBox39", "textBox4", "textBox84", "textBox11", "textBox110", "textBox7" }.Select(a => Kutu(a).Text).ToArray());
-            Assert.AreEqual("STATIK IP", Alan<ComboBox>("comboBox1").Text);
+            Assert.AreEqual("STATİK IP", Alan<ComboBox>("comboBox1").Text);
             Assert.AreEqual(L(413), Mesaj);
             zil.UzunCevap = null; zil.Cevap = (byte)'0';
             Tikla("timer12_Tick");
             Assert.AreEqual(L(415), Mesaj);
+            Assert.AreEqual("", Kutu("textBox11").Text + Kutu("textBox7").Text);
+        }
+
+        [Test]
+        public void OtomatikIpSatiriIpTipindeOGonderir()
+        {
+            Alan<DataGridView>("dataGridView1")[7, 0].Value = L(443);
+            AlanYaz("gizlipar", 1);
+            Tikla("buttonterminal_Click");
+            Tikla("timer12_Tick");
+            Tikla("btniptipi_Click");
+            CollectionAssert.AreEqual(new byte[] { 4, 2, (byte)'O', 0, 0, 0, 0, 85, 9 }, Son);
+        }
+
+        [Test]
+        public void CtrlASeriNoPaneliniAcarUcRakamGonderir()
+        {
+            AlanYaz("gizlipar", 1);
+            Tikla("buttonterminal_Click");
+            Tus("textBox11_KeyPress", (char)1);
+            Assert.IsTrue(Alan<Panel>("panel5").Visible);
+            Kutu("textBox83").Text = "123";
+            Tikla("button10_Click");
+            CollectionAssert.AreEqual(new byte[] { 0x24, 1, 2, 3, 0, 0, 0, 42, 9 }, Son);
+            Assert.AreEqual(L(440), Mesaj);
+            Assert.IsFalse(Alan<Panel>("panel5").Visible);
         }
 
         [Test]
