@@ -39,6 +39,8 @@ namespace w_panel_opr
                 try { con.Open(); }
                 catch { con.Close(); MessageBox.Show(lang294); Application.Exit(); return; }
 
+                // seçili okuyucu grubu yeniden okunduktan sonra da seçili kalır (ayrıntı ızgaraları onundur)
+                object secili = dataGridView5.CurrentRow == null ? null : dataGridView5.CurrentRow.Cells[0].Value;
                 dataGridView5.Rows.Clear();
                 using (SqlCeCommand cmd = new SqlCeCommand("SELECT og_no,tanim,sure,para,kontor,cikis,gecis,bolge,id_kap,antipass FROM kart_grubu where grup_no=@g order by og_no", con))
                 {
@@ -51,6 +53,7 @@ namespace w_panel_opr
                         for (int k = 0; k < kg_sutun5.Length; k++) dataGridView5[kg_sutun5[k], i].Value = dr[k + 1];
                         // "-" sınırsızdır (label95); ipucu sütunu 11.
                         if (Convert.ToString(dr[6]) == "-") dataGridView5[11, i].Value = lang457;
+                        if (secili != null && Convert.ToString(dr[0]) == Convert.ToString(secili)) dataGridView5.CurrentCell = dataGridView5[0, i];
                     }
                     dr.Close();
                 }
@@ -72,6 +75,7 @@ namespace w_panel_opr
             textBox29.Text = textBox28.Text;
             textBox30.Text = s.Substring(k + 1);
             kart_grubu_oku();
+            dataGridView5_Click(sender, e); // ayrıntılar yeni grubun seçili satırından
         }
 
         void textBox29_KeyUp(object sender, KeyEventArgs e)

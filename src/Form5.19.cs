@@ -87,7 +87,7 @@ namespace w_panel_opr
             tusaktif = 0;
         }
 
-        // KAYDET: adı girilmiş her okuyucu zile gönderilir ve reader tablosuna yazılır
+        // KAYDET: adı girilmiş her okuyucu zile gönderilir ve reader tablosuna yazılır, adı boş olanın satırı silinir
         // (r_termid = zilin ipler satırındaki id_no, r_id = okuyucu no).
         void okuyucu_kaydet(bool sekiz)
         {
@@ -120,7 +120,11 @@ namespace w_panel_opr
                 for (int n = 0; n < ok.Length; n++)
                 {
                     Control[] o = ok[n];
-                    if (o[1].Text.Trim() == "") continue;
+                    if (o[1].Text.Trim() == "") // adı boş okuyucu zile gitmez, eski satırı silinir
+                    {
+                        kap_sql(con, "DELETE FROM reader WHERE r_termid=@p0 AND r_id=@p1", Convert.ToInt32(id), n + 1);
+                        continue;
+                    }
                     // Komut 29, okuyucu ayarı (36 bayt): [1] okuyucu no, [2] yön (1 giriş, 2 çıkış, 3 asansör, 4 yok),
                     // [3] buton fonksiyonu, [4] I/O fonksiyonu, [5] Wiegand (listedeki sıra + 1; 0 seçilmemiş),
                     // [6] Wgnd Ters, [7] röle maskesi, [8..33] ad (iso-8859-9, boşlukla doldurulur).
@@ -139,12 +143,7 @@ namespace w_panel_opr
                         tusaktif = 0;
                         return;
                     }
-                    using (SqlCeCommand cmd = new SqlCeCommand("DELETE FROM reader WHERE r_termid=@t AND r_id=@r", con))
-                    {
-                        cmd.Parameters.AddWithValue("@t", Convert.ToInt32(id));
-                        cmd.Parameters.AddWithValue("@r", n + 1);
-                        cmd.ExecuteNonQuery();
-                    }
+                    kap_sql(con, "DELETE FROM reader WHERE r_termid=@p0 AND r_id=@p1", Convert.ToInt32(id), n + 1);
                     using (SqlCeCommand cmd = new SqlCeCommand("INSERT INTO reader (r_termid, r_id, tanim, fonk) VALUES (@t, @r, @tanim, @fonk)", con))
                     {
                         cmd.Parameters.AddWithValue("@t", Convert.ToInt32(id));

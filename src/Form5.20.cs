@@ -361,7 +361,7 @@ namespace w_panel_opr
             }
             indexx = secili;
 
-            rchmesaj.Text = tamam ? lang434 : lang392;
+            rchmesaj.Text = !tamam ? lang392 : ziller.Count > 0 ? lang434 : lang426; // işaretli okuyucu yoksa yalnız kaydedildi
             timer1.Enabled = true;
             rchmesaj.Visible = true;
             tools = 0;

@@ -99,6 +99,21 @@ namespace w_panel_opr.Tests
         }
 
         [Test]
+        public void IkinciKayitBaskaOkuyucuGrubununSaatleriniBozmaz()
+        {
+            Sql("INSERT INTO grup VALUES (1,'P'); INSERT INTO kart_grubu (grup_no,og_no,tanim,bolge) VALUES (1,1,'A','1');" +
+                "INSERT INTO kart_grubu (grup_no,og_no,tanim,bolge) VALUES (1,2,'B','1'); INSERT INTO kg_saat (grup_no,og_no,ara,basla,bitis) VALUES (1,1,1,'08:00','12:00');");
+            AcTemiz();
+            Alan<ComboBox>("comboBox19").SelectedIndex = 0;
+            Izgara(5).CurrentCell = Izgara(5)[1, 1];
+            Tikla("dataGridView5_Click");
+            Izgara(7)[1, 0].Value = "13:00"; Izgara(7)[2, 0].Value = "18:00";
+            Tikla("shappedButton11_Click");
+            Tikla("shappedButton11_Click");
+            Assert.AreEqual("08:00", Deger("SELECT basla FROM kg_saat WHERE og_no=1"));
+        }
+
+        [Test]
         public void OkuyucuGrubuSinirDisiDegerlerleKaydedilmez()
         {
             OkuyucuGrubuAc("9");

@@ -63,6 +63,19 @@ namespace w_panel_opr.Tests
         }
 
         [Test]
+        public void AdiBosaltilanOkuyucuGonderilmezSatiriSilinir()
+        {
+            SayfaAc("4");
+            Alan<TextBox>("textBox27").Text = "A";
+            Alan<TextBox>("textBox67").Text = "B";
+            Tikla("button5_Click");
+            Alan<TextBox>("textBox67").Text = "";
+            Tikla("button5_Click");
+            Assert.AreEqual(3, zil.Paketler.Count);
+            Assert.AreEqual("A", Deger("SELECT group_concat(tanim) FROM reader"));
+        }
+
+        [Test]
         public void SekizliSayfaSekizinciOkuyucuyuGonderir()
         {
             SayfaAc("8");
