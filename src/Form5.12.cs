@@ -11,34 +11,24 @@ namespace w_panel_opr
         // cevabı bytes[0]'a okunur, 49 ('1') başarıdır. k = 1 ethtx9, 2 ethtx36, 3 ethtx128.
         void no(int k)
         {
-            byte[] paket = k == 1 ? ethtx9 : k == 2 ? ethtx36 : ethtx128;
-            string ip = Convert.ToString(dataGridView1[0, indexx].Value);
             bytes[0] = 0;
-            try
-            {
-                using (TcpClient zil = new TcpClient())
-                {
-                    if (!zil.ConnectAsync(ip, Convert.ToInt32(dataGridView1[1, indexx].Value)).Wait(2000)) throw new SocketException();
-                    NetworkStream akis = zil.GetStream();
-                    akis.ReadTimeout = 2000;
-                    akis.Write(paket, 0, paket.Length);
-                    if (akis.Read(bytes, 0, 1) < 1) bytes[0] = 0;
-                }
-            }
-            catch (Exception)
-            {
-                bytes[0] = 0;
-                MessageBox.Show(lang314 + " " + ip + " " + lang315, lang296);
-            }
+            zil_gonder(k == 1 ? ethtx9 : k == 2 ? ethtx36 : ethtx128, bytes);
         }
 
         // Okuma komutunun (1) cevabını okur: no() gibi ethtx9'u gönderir, zil 42 baytla cevap verir:
         // [0] '1', [1] ID, [2..32] adı (komut 21'deki gibi 31 karakter), [33..35] seri no rakamları
         // (0..9, komut 0x24'teki gibi), [36] versiyon, [37] gün, [38] ay, [39] yıl - 2000, [40] saat,
-        // [41] dakika. Bağlanamazsa no() gibi lang314 + IP + lang315 gösterir; tam cevap yoksa null.
+        // [41] dakika. Tam cevap yoksa null.
         byte[] no_oku()
         {
             byte[] cevap = new byte[42];
+            return zil_gonder(ethtx9, cevap) == cevap.Length && cevap[0] == 49 ? cevap : null;
+        }
+
+        // Tek TCP bağlantısı: paketi yazar, cevabı dolana ya da zil kapatana dek okur; okunan bayt sayısını
+        // verir. Bağlanamaz ya da cevap alamazsa lang314 + IP + lang315 gösterir.
+        int zil_gonder(byte[] paket, byte[] cevap)
+        {
             int n = 0;
             string ip = Convert.ToString(dataGridView1[0, indexx].Value);
             try
@@ -48,7 +38,7 @@ namespace w_panel_opr
                     if (!zil.ConnectAsync(ip, Convert.ToInt32(dataGridView1[1, indexx].Value)).Wait(2000)) throw new SocketException();
                     NetworkStream akis = zil.GetStream();
                     akis.ReadTimeout = 2000;
-                    akis.Write(ethtx9, 0, 9);
+                    akis.Write(paket, 0, paket.Length);
                     for (int k = 1; k > 0 && n < cevap.Length; n += k)
                         k = akis.Read(cevap, n, cevap.Length - n);
                 }
@@ -57,23 +47,36 @@ namespace w_panel_opr
             {
                 MessageBox.Show(lang314 + " " + ip + " " + lang315, lang296);
             }
-            return n == cevap.Length && cevap[0] == 49 ? cevap : null;
+            return n;
         }
 
-        // 9 baytlık paket: [0] komut, [1..6] veri (eksiği 0), [7] [0..6] toplamı % 256, [8] = 9.
+        // 9 baytlık paket: [0] komut, [1..6] veri (eksiği 0), sonu paket_bitir'le.
         void paket9(byte komut, params byte[] veri)
         {
             ethtx9[0] = komut;
             for (int i = 1; i < 7; i++)
                 ethtx9[i] = i <= veri.Length ? veri[i - 1] : (byte)0;
-            ethtx9[7] = Convert.ToByte((ethtx9[0] + ethtx9[1] + ethtx9[2] + ethtx9[3] + ethtx9[4] + ethtx9[5] + ethtx9[6]) % 256);
-            ethtx9[8] = 9;
+            paket_bitir(ethtx9);
+        }
+
+        // [n-2] = [0..n-3] toplamı % 256, [n-1] = n (9 ve 36 baytlık paketler)
+        void paket_bitir(byte[] p)
+        {
+            int t = 0;
+            for (int i = 0; i < p.Length - 2; i++) t += p[i];
+            p[p.Length - 2] = (byte)(t % 256);
+            p[p.Length - 1] = (byte)p.Length;
         }
 
         // Zilin cevabı '1' ise mesaj, değilse lang392.
         void sonuc(string mesaj)
         {
-            rchmesaj.Text = bytes[0] == 49 ? mesaj : lang392;
+            mesaj_goster(bytes[0] == 49 ? mesaj : lang392);
+        }
+
+        void mesaj_goster(string s)
+        {
+            rchmesaj.Text = s;
             timer1.Enabled = true;
             rchmesaj.Visible = true;
             tools = 0;
@@ -291,18 +294,15 @@ namespace w_panel_opr
             if (c == null)
             {
                 textBox11.Text = textBox7.Text = "";
-                rchmesaj.Text = lang415;
+                mesaj_goster(lang415);
             }
             else
             {
                 textBox110.Text = Convert.ToString(c[36]);
                 textBox11.Text = c[33] + "" + c[34] + c[35] + " / " + textBox110.Text;
                 textBox7.Text = string.Format("{0:00}.{1:00}.{2} - {3:00}:{4:00}", c[37], c[38], 2000 + c[39], c[40], c[41]);
-                rchmesaj.Text = lang413;
+                mesaj_goster(lang413);
             }
-            timer1.Enabled = true;
-            rchmesaj.Visible = true;
-            tools = 0;
         }
 
         void textBox6_KeyPress(object sender, KeyPressEventArgs e)

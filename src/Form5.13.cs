@@ -118,22 +118,26 @@ namespace w_panel_opr
         }
 
         // Veritabanı işleminin sonucu.
+        // Parametreli SQL: değerler sırayla @p0, @p1, ... (null, DBNull olarak).
+        void sql_komut(SqlCeConnection con, string sql, params object[] p)
+        {
+            using (SqlCeCommand cmd = new SqlCeCommand(sql, con))
+            {
+                for (int i = 0; i < p.Length; i++) cmd.Parameters.AddWithValue("@p" + i, p[i] ?? DBNull.Value);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
         void olumlu3()
         {
             picboxinfo.Image = Properties.Resources.yesilok;
-            rchmesaj.Text = lang426;
-            timer1.Enabled = true;
-            rchmesaj.Visible = true;
-            tools = 0;
+            mesaj_goster(lang426);
         }
 
         void olumsuz3()
         {
             picboxinfo.Image = Properties.Resources.kirmiziok;
-            rchmesaj.Text = lang392;
-            timer1.Enabled = true;
-            rchmesaj.Visible = true;
-            tools = 0;
+            mesaj_goster(lang392);
         }
     }
 }

@@ -64,10 +64,7 @@ namespace w_panel_opr
             // pictureBox49_Click'in satır biçimi; port verilmediğinden 9747
             File.AppendAllText(directorym + "ipler.txt", ip + ";9747;;;; ; ;" + lang442 + ";H;;;;" + Environment.NewLine);
             ip_oku();
-            rchmesaj.Text = lang425;
-            timer1.Enabled = true;
-            rchmesaj.Visible = true;
-            tools = 0;
+            mesaj_goster(lang425);
         }
 
         void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
@@ -122,10 +119,7 @@ namespace w_panel_opr
                     try { var = zil.ConnectAsync(Convert.ToString(dataGridView1[0, i].Value), Convert.ToInt32(dataGridView1[1, i].Value)).Wait(500); } catch { }
                 dataGridView1[5, i].Value = var ? yesil : kirmizi;
             }
-            rchmesaj.Text = lang433;
-            timer1.Enabled = true;
-            rchmesaj.Visible = true;
-            tools = 0;
+            mesaj_goster(lang433);
         }
 
         void pictureBox1_Click_1(object sender, EventArgs e)
@@ -164,31 +158,16 @@ namespace w_panel_opr
 
             if (ipturu != '\0' && MessageBox.Show(lang326, lang327, MessageBoxButtons.OKCancel) == DialogResult.OK)
             {
-                Array.Clear(ethtx9, 0, 9);
-                ethtx9[0] = 4;
-                ethtx9[1] = 2;
-                ethtx9[2] = Convert.ToByte(ipturu);
-                ethtx9[7] = Convert.ToByte((ethtx9[0] + ethtx9[1] + ethtx9[2]) % 256);
-                ethtx9[8] = 9;
+                paket9(4, 2, Convert.ToByte(ipturu));
                 no(1);
                 if (bytes[0] == 49)
                 {
-                    // 5: panel reset komutu [5,0,0,0,0,0,0,sum,9]
-                    Array.Clear(ethtx9, 0, 9);
-                    ethtx9[0] = 5;
-                    ethtx9[7] = 5;
-                    ethtx9[8] = 9;
+                    paket9(5); // panel reset komutu
                     no(1);
                 }
                 // lang326: zil resetlenince program kapanır.
                 if (bytes[0] == 49) Application.Exit();
-                else
-                {
-                    rchmesaj.Text = lang392;
-                    timer1.Enabled = true;
-                    rchmesaj.Visible = true;
-                    tools = 0;
-                }
+                else mesaj_goster(lang392);
             }
             tusaktif = 0;
         }

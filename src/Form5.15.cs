@@ -53,13 +53,7 @@ namespace w_panel_opr
 
         void button23_Click(object sender, EventArgs e)
         {
-            if (!zil_oku())
-            {
-                rchmesaj.Text = lang392;
-                timer1.Enabled = true;
-                rchmesaj.Visible = true;
-                tools = 0;
-            }
+            if (!zil_oku()) mesaj_goster(lang392);
         }
 
         // zil.txt'yi zil saatleri tablosuna okur; dosya yoksa false.
@@ -146,18 +140,8 @@ namespace w_panel_opr
             {
                 textBox88.Text = m.ToString();
                 textBox89.Text = DateTime.Now.ToString("dd.MM.yyyy");
-                rchmesaj.Text = lang441;
-                timer1.Enabled = true;
-                rchmesaj.Visible = true;
-                tools = 0;
             }
-            else
-            {
-                rchmesaj.Text = lang392;
-                timer1.Enabled = true;
-                rchmesaj.Visible = true;
-                tools = 0;
-            }
+            sonuc(lang441);
 
             tusaktif = 0;
         }

@@ -5,25 +5,16 @@ namespace w_panel_opr
 {
     public partial class Form5 : Form
     {
-        // ethtx9 (k = 1) ya da ethtx36 (k = 2): veri[0] komut, ardından yük; sonda toplam % 256 ve
-        // paket boyu. no(k) ile gönderir, sonucu rchmesaj'da gösterir.
+        // ethtx9 (k = 1) ya da ethtx36 (k = 2): veri[0] komut, ardından yük (eksiği 0), sonu paket_bitir'le.
+        // no(k) ile gönderir, sonucu rchmesaj'da gösterir.
         void gizli_gonder(int k, string mesaj, params byte[] veri)
         {
             byte[] tx = k == 1 ? ethtx9 : ethtx36;
-            int n = tx.Length - 2, t = 0;
-            for (int i = 0; i < n; i++)
-            {
+            for (int i = 0; i < tx.Length - 2; i++)
                 tx[i] = i < veri.Length ? veri[i] : (byte)0;
-                t += tx[i];
-            }
-            tx[n] = Convert.ToByte(t % 256);
-            tx[n + 1] = Convert.ToByte(tx.Length);
+            paket_bitir(tx);
             no(k);
-
-            rchmesaj.Text = bytes[0] == 49 ? mesaj : lang392;
-            timer1.Enabled = true;
-            rchmesaj.Visible = true;
-            tools = 0;
+            sonuc(mesaj);
         }
 
         // Düğmeler: radioButton8_Click gibi tusaktif korumalı tek gönderim.

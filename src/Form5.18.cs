@@ -104,8 +104,8 @@ namespace w_panel_opr
                 con.Open();
                 try
                 {
-                    kg_komut(con, "DELETE FROM grup where grup_no=@g", g, null);
-                    kg_komut(con, "INSERT INTO grup VALUES (@g,@0)", g, null, textBox30.Text);
+                    sql_komut(con, "DELETE FROM grup where grup_no=@p0", g);
+                    sql_komut(con, "INSERT INTO grup VALUES (@p0,@p1)", g, textBox30.Text);
                     olumlu3();
                 }
                 catch (SqlCeException) { olumsuz3(); }
@@ -124,7 +124,7 @@ namespace w_panel_opr
                 try
                 {
                     foreach (string t in new[] { "grup", "kart_grubu", "kg_okuyucu", "kg_saat", "kg_durak" })
-                        kg_komut(con, "DELETE FROM " + t + " where grup_no=@g", textBox28.Text, null);
+                        sql_komut(con, "DELETE FROM " + t + " where grup_no=@p0", textBox28.Text);
                     olumlu3();
                 }
                 catch (SqlCeException) { olumsuz3(); }
@@ -256,7 +256,7 @@ namespace w_panel_opr
                 try
                 {
                     foreach (string t in new[] { "kart_grubu", "kg_okuyucu", "kg_saat", "kg_durak" })
-                        kg_komut(con, "DELETE FROM " + t + " where grup_no=@g and og_no=@o", g, og);
+                        sql_komut(con, "DELETE FROM " + t + " where grup_no=@p0 and og_no=@p1", g, og);
                     kg_ekle(con, "kart_grubu", g, og, dataGridView5, r, kg_sutun5);
                     for (int i = 0; i < dataGridView6.RowCount; i++)
                         if (Convert.ToBoolean(dataGridView6[0, i].Value)) kg_ekle(con, "kg_okuyucu", g, og, dataGridView6, i, kg_sutun6);
@@ -280,29 +280,18 @@ namespace w_panel_opr
             return s != "" && s != "-" && (!int.TryParse(s, out n) || n > max);
         }
 
-        // Komutu @g (grup no), @o (okuyucu grup no) ve @0, @1, ... değerleriyle çalıştırır.
-        void kg_komut(SqlCeConnection con, string sql, object g, object og, params object[] v)
-        {
-            using (SqlCeCommand cmd = new SqlCeCommand(sql, con))
-            {
-                cmd.Parameters.AddWithValue("@g", g);
-                if (og != null) cmd.Parameters.AddWithValue("@o", og);
-                for (int k = 0; k < v.Length; k++) cmd.Parameters.AddWithValue("@" + k, v[k] ?? DBNull.Value);
-                cmd.ExecuteNonQuery();
-            }
-        }
-
         // Izgaranın r satırındaki sütunları, grup ve okuyucu grup no'dan sonra tabloya ekler.
         void kg_ekle(SqlCeConnection con, string tablo, object g, int og, DataGridView dgv, int r, int[] sutun)
         {
-            object[] v = new object[sutun.Length];
-            string s = "INSERT INTO " + tablo + " VALUES (@g,@o";
+            object[] v = new object[sutun.Length + 2];
+            v[0] = g; v[1] = og;
+            string s = "INSERT INTO " + tablo + " VALUES (@p0,@p1";
             for (int k = 0; k < sutun.Length; k++)
             {
-                s += ",@" + k;
-                v[k] = dgv[sutun[k], r].Value;
+                s += ",@p" + (k + 2);
+                v[k + 2] = dgv[sutun[k], r].Value;
             }
-            kg_komut(con, s + ")", g, og, v);
+            sql_komut(con, s + ")", v);
         }
 
         // Seçili geçiş grubunun (textBox28) og okuyucu grubuna ait satırları seçen komut.
@@ -398,10 +387,7 @@ namespace w_panel_opr
                 con.Close();
             }
             indexx = secili;
-            rchmesaj.Text = tamam ? lang438 : lang392;
-            timer1.Enabled = true;
-            rchmesaj.Visible = true;
-            tools = 0;
+            mesaj_goster(tamam ? lang438 : lang392);
             tusaktif = 0;
         }
     }

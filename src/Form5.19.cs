@@ -48,23 +48,6 @@ namespace w_panel_opr
             return (byte)m;
         }
 
-        // [n-2] = [0..n-3] toplamı % 256, [n-1] = n
-        void paket_bitir(byte[] p)
-        {
-            int t = 0;
-            for (int i = 0; i < p.Length - 2; i++) t += p[i];
-            p[p.Length - 2] = (byte)(t % 256);
-            p[p.Length - 1] = (byte)p.Length;
-        }
-
-        void okuyucu_mesaj(string s)
-        {
-            rchmesaj.Text = s;
-            timer1.Enabled = true;
-            rchmesaj.Visible = true;
-            tools = 0;
-        }
-
         // RÖLE TEST (button1_Click'in komutu 3): [1] okuyucunun işaretli röleleri, [2] okuyucu no.
         void okuyucu_role(Button b)
         {
@@ -77,13 +60,9 @@ namespace w_panel_opr
                 tusaktif = 1;
             Control[][] ok = okuyucular(b.Parent.Parent == panelokuyucu8);
             int n = Array.FindIndex(ok, o => o[0] == b.Parent);
-            Array.Clear(ethtx9, 0, 9);
-            ethtx9[0] = 3;
-            ethtx9[1] = role_maske(ok[n]);
-            ethtx9[2] = (byte)(n + 1);
-            paket_bitir(ethtx9);
+            paket9(3, role_maske(ok[n]), (byte)(n + 1));
             no(1);
-            okuyucu_mesaj(bytes[0] == 49 ? lang435 : lang392);
+            sonuc(lang435);
             tusaktif = 0;
         }
 
@@ -122,7 +101,7 @@ namespace w_panel_opr
                     Control[] o = ok[n];
                     if (o[1].Text.Trim() == "") // adı boş okuyucu zile gitmez, eski satırı silinir
                     {
-                        kap_sql(con, "DELETE FROM reader WHERE r_termid=@p0 AND r_id=@p1", Convert.ToInt32(id), n + 1);
+                        sql_komut(con, "DELETE FROM reader WHERE r_termid=@p0 AND r_id=@p1", Convert.ToInt32(id), n + 1);
                         continue;
                     }
                     // Komut 29, okuyucu ayarı (36 bayt): [1] okuyucu no, [2] yön (1 giriş, 2 çıkış, 3 asansör, 4 yok),
@@ -139,24 +118,17 @@ namespace w_panel_opr
                     no(2);
                     if (bytes[0] != 49)
                     {
-                        okuyucu_mesaj(lang392);
+                        mesaj_goster(lang392);
                         tusaktif = 0;
                         return;
                     }
-                    kap_sql(con, "DELETE FROM reader WHERE r_termid=@p0 AND r_id=@p1", Convert.ToInt32(id), n + 1);
-                    using (SqlCeCommand cmd = new SqlCeCommand("INSERT INTO reader (r_termid, r_id, tanim, fonk) VALUES (@t, @r, @tanim, @fonk)", con))
-                    {
-                        cmd.Parameters.AddWithValue("@t", Convert.ToInt32(id));
-                        cmd.Parameters.AddWithValue("@r", n + 1);
-                        cmd.Parameters.AddWithValue("@tanim", o[1].Text);
-                        cmd.Parameters.AddWithValue("@fonk", (int)ethtx36[2]);
-                        cmd.ExecuteNonQuery();
-                    }
+                    sql_komut(con, "DELETE FROM reader WHERE r_termid=@p0 AND r_id=@p1", Convert.ToInt32(id), n + 1);
+                    sql_komut(con, "INSERT INTO reader (r_termid, r_id, tanim, fonk) VALUES (@p0, @p1, @p2, @p3)", Convert.ToInt32(id), n + 1, o[1].Text, (int)ethtx36[2]);
                     say++;
                 }
             }
             if (say == 0) MessageBox.Show(lang365, lang298, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            else okuyucu_mesaj(lang434);
+            else mesaj_goster(lang434);
             tusaktif = 0;
         }
 
@@ -211,14 +183,6 @@ namespace w_panel_opr
             okuyucu_yon(comboBox4);
         }
 
-        void comboBox13_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        void comboBox17_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
         void comboBox35_SelectedIndexChanged(object sender, EventArgs e)
         {
             okuyucu_yon(comboBox35);
@@ -257,6 +221,15 @@ namespace w_panel_opr
         void comboBox39_SelectedIndexChanged(object sender, EventArgs e)
         {
             okuyucu_yon(comboBox39);
+        }
+
+        // Fonksiyon seçimleri burada işlenmez: KAYDET (komut 29) seçili olanı okur.
+        void comboBox13_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        void comboBox17_SelectedIndexChanged(object sender, EventArgs e)
+        {
         }
 
         void comboBox7_SelectedIndexChanged(object sender, EventArgs e)

@@ -157,23 +157,13 @@ namespace w_panel_opr
                     try
                     {
                         foreach (string tablo in new[] { "kapasite", "kap_io", "kap_okuyucu" })
-                            kap_sql(con, "DELETE FROM " + tablo + " where kap_no=@p0", kap);
+                            sql_komut(con, "DELETE FROM " + tablo + " where kap_no=@p0", kap);
                         olumlu3();
                     }
                     catch (SqlCeException) { olumsuz3(); }
                     con.Close();
                 }
                 kapasite_oku();
-            }
-        }
-
-        // Parametreli SQL: değerler sırayla @p0, @p1, ...
-        void kap_sql(SqlCeConnection con, string sql, params object[] p)
-        {
-            using (SqlCeCommand cmd = new SqlCeCommand(sql, con))
-            {
-                for (int i = 0; i < p.Length; i++) cmd.Parameters.AddWithValue("@p" + i, p[i]);
-                cmd.ExecuteNonQuery();
             }
         }
 
@@ -295,20 +285,20 @@ namespace w_panel_opr
                 try
                 {
                     foreach (string tablo in new[] { "kapasite", "kap_io", "kap_okuyucu" })
-                        kap_sql(con, "DELETE FROM " + tablo + " where kap_no=@p0", kap);
-                    kap_sql(con, "INSERT INTO kapasite (kap_no,tanim,toplam,bos,dolu,mola) VALUES (@p0,@p1,@p2,@p3,@p4,@p5)",
+                        sql_komut(con, "DELETE FROM " + tablo + " where kap_no=@p0", kap);
+                    sql_komut(con, "INSERT INTO kapasite (kap_no,tanim,toplam,bos,dolu,mola) VALUES (@p0,@p1,@p2,@p3,@p4,@p5)",
                         kap, textBox35.Text, top, bos, dolu, checkBox26.Checked ? 1 : 0);
                     for (int i = 0; i < 3; i++)
                         if (io[i, 0] == 1)
-                            kap_sql(con, "INSERT INTO kap_io (kap_no,satir,deger,p_id,p_grup,sure,role) VALUES (@p0,@p1,@p2,@p3,@p4,@p5,@p6)",
+                            sql_komut(con, "INSERT INTO kap_io (kap_no,satir,deger,p_id,p_grup,sure,role) VALUES (@p0,@p1,@p2,@p3,@p4,@p5,@p6)",
                                 kap, i, io[i, 1], io[i, 2], io[i, 3], io[i, 4], io[i, 5]);
                     foreach (DataGridViewRow r in dataGridView10.Rows)
                     {
                         if (r.IsNewRow || !Convert.ToBoolean(r.Cells[0].Value)) continue;
                         int zil = Convert.ToInt32(r.Cells[4].Value), okuyucu = Convert.ToInt32(r.Cells[5].Value), b;
                         // bir okuyucu tek kapasitede sayılır
-                        kap_sql(con, "DELETE FROM kap_okuyucu where r_termid=@p0 and r_id=@p1", zil, okuyucu);
-                        kap_sql(con, "INSERT INTO kap_okuyucu (kap_no,r_termid,r_id) VALUES (@p0,@p1,@p2)", kap, zil, okuyucu);
+                        sql_komut(con, "DELETE FROM kap_okuyucu where r_termid=@p0 and r_id=@p1", zil, okuyucu);
+                        sql_komut(con, "INSERT INTO kap_okuyucu (kap_no,r_termid,r_id) VALUES (@p0,@p1,@p2)", kap, zil, okuyucu);
                         ziller.TryGetValue(zil, out b);
                         ziller[zil] = b | 1 << (okuyucu - 1);
                     }
@@ -338,7 +328,6 @@ namespace w_panel_opr
                 ethtx36[11 + 6 * i] = (byte)(io[i, 1] % 256);
                 for (int c = 2; c < 6; c++) ethtx36[10 + 6 * i + c] = (byte)io[i, c];
             }
-            ethtx36[35] = 36;
 
             bool tamam = true;
             int secili = indexx;
@@ -352,19 +341,14 @@ namespace w_panel_opr
                         if (Convert.ToString(dataGridView1[0, i].Value) + ";" + Convert.ToString(dataGridView1[1, i].Value) == a) satir = i;
                 if (satir < 0) { tamam = false; continue; }
                 ethtx36[9] = (byte)z.Value;
-                int t = 0;
-                for (int i = 0; i < 34; i++) t += ethtx36[i];
-                ethtx36[34] = (byte)(t % 256);
+                paket_bitir(ethtx36);
                 indexx = satir;
                 no(2);
                 if (bytes[0] != 49) tamam = false;
             }
             indexx = secili;
 
-            rchmesaj.Text = !tamam ? lang392 : ziller.Count > 0 ? lang434 : lang426; // işaretli okuyucu yoksa yalnız kaydedildi
-            timer1.Enabled = true;
-            rchmesaj.Visible = true;
-            tools = 0;
+            mesaj_goster(!tamam ? lang392 : ziller.Count > 0 ? lang434 : lang426); // işaretli okuyucu yoksa yalnız kaydedildi
 
             string kayit = kap + " - " + textBox35.Text;
             kapasite_oku();

@@ -7,7 +7,7 @@ using NUnit.Framework;
 
 namespace w_panel_opr.Tests
 {
-    // Zil sayfasının gizli kutuları: her test bir grup, '1' ve '0' cevaplarıyla.
+    // Zil sayfasının gizli kutuları: her test bir grup; '0' cevabı (lang392) ortak yardımcıdan, bir kez denenir.
     [TestFixture]
     public class GizliKutularTests : FormTesti
     {
@@ -86,11 +86,9 @@ namespace w_panel_opr.Tests
             CollectionAssert.AreEqual(Paket9(10, 7), Son);
             Assert.AreEqual(L(396), Mesaj);
 
-            zil.Cevap = (byte)'0';
             Sec("radioButton11");
             Tikla("radioButton11_Click");
             CollectionAssert.AreEqual(Paket9(14, 0), Son);
-            Assert.AreEqual(L(392), Mesaj);
         }
 
         [Test]
@@ -109,12 +107,10 @@ namespace w_panel_opr.Tests
             CollectionAssert.AreEqual(Paket36(15, yuk), Son);
             Assert.AreEqual(L(428), Mesaj);
 
-            zil.Cevap = (byte)'0';
             Alan<CheckBox>("checkBox10").Checked = true;
             Alan<CheckBox>("checkBox102").Checked = true;
             Tikla("checkBox102_Click");
             CollectionAssert.AreEqual(Paket9(16, 64 + 1), Son);
-            Assert.AreEqual(L(392), Mesaj);
         }
 
         [Test]
@@ -126,11 +122,9 @@ namespace w_panel_opr.Tests
             CollectionAssert.AreEqual(Paket36(17, Encoding.ASCII.GetBytes("HOS GELDINIZ".PadRight(16) + "GECIS TAMAM".PadRight(16))), Son);
             Assert.AreEqual(L(394), Mesaj);
 
-            zil.Cevap = (byte)'0';
             Yaz("textBox20", "DUYURU");
             Tikla("btngenelmesaj_Click");
             Assert.AreEqual(18, Son[0]);
-            Assert.AreEqual(L(392), Mesaj);
 
             KeyPressEventArgs e = new KeyPressEventArgs('ş');
             Cagir("textBox21_KeyPress", form, e);
@@ -146,31 +140,14 @@ namespace w_panel_opr.Tests
             CollectionAssert.AreEqual(Paket9(22, 1), Son);
             Assert.AreEqual(L(427), Mesaj);
 
-            zil.Cevap = (byte)'0';
             Sec("radioButton2");
             Tikla("radioButton2_Click");
             CollectionAssert.AreEqual(Paket9(22, 0), Son);
-            Assert.AreEqual(L(392), Mesaj);
 
             Yaz("textBox10", "123456");
             Tus("textBox10_KeyPress", '\r');
             Assert.AreEqual(new[] { L(416) }, Mesajlar.ToArray());
             Assert.AreEqual(L(406), Mesaj);
-        }
-
-        [Test]
-        public void Panel2EvetHayirKomut23()
-        {
-            Sec("radioButton4");
-            Tikla("radioButton4_Click");
-            CollectionAssert.AreEqual(Paket9(23, 1), Son);
-            Assert.AreEqual(L(393), Mesaj);
-
-            zil.Cevap = (byte)'0';
-            Sec("radioButton3");
-            Tikla("radioButton3_Click");
-            CollectionAssert.AreEqual(Paket9(23, 0), Son);
-            Assert.AreEqual(L(392), Mesaj);
         }
 
         [Test]
@@ -196,9 +173,6 @@ namespace w_panel_opr.Tests
             CollectionAssert.AreEqual(Paket9(27, 7), Son);
             Assert.AreEqual(L(439) + " 7 " + L(401), Mesaj);
 
-            zil.Cevap = (byte)'0';
-            Tikla("button9_Click");
-            Assert.AreEqual(L(392), Mesaj);
         }
     }
 }

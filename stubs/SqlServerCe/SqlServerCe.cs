@@ -131,8 +131,6 @@ namespace System.Data.SqlServerCe
 
         public object this[int ordinal] { get { return inner[ordinal]; } }
 
-        public object this[string name] { get { return inner[name]; } }
-
         public bool Read()
         {
             try { return inner.Read(); }

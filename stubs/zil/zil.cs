@@ -3,7 +3,8 @@
 // last byte is its length), checks the checksum at its place (9: [7], 36: [34], 128: [126]), answers
 // '1' where it is right and '0' where not, and prints the packet in hex with the answer, one line each.
 // The read command (1) gets the 42 bytes that Form5.no_oku describes: the id and name last set with
-// command 21, a serial number, the version (default 21) and its own clock.
+// command 21, the serial number's three digits last set with command 0x24 (0 0 0 before), the version
+// (default 21) and its own clock.
 using System;
 using System.IO;
 using System.Linq;
@@ -17,7 +18,7 @@ class Zil
         byte versiyon = args.Length > 1 ? Convert.ToByte(args[1]) : (byte)21;
         byte id = 0;
         byte[] ad = Enumerable.Repeat((byte)' ', 31).ToArray();
-        byte[] seri = { 1, 2, 3 };
+        byte[] seri = new byte[3];
         TcpListener dinleyici = new TcpListener(IPAddress.Loopback, Convert.ToInt32(args[0]));
         dinleyici.Start();
         while (true)
@@ -41,6 +42,8 @@ class Zil
                         id = p[1];
                         Array.Copy(p, 2, ad, 0, 31);
                     }
+                    if (dogru && n == 9 && p[0] == 0x24)
+                        Array.Copy(p, 1, seri, 0, 3);
                     if (dogru && n == 9 && p[0] == 1)
                     {
                         DateTime s = DateTime.Now;
