@@ -117,7 +117,6 @@ namespace w_panel_opr
             }
         }
 
-        // Veritabanı işleminin sonucu.
         // Parametreli SQL: değerler sırayla @p0, @p1, ... (null, DBNull olarak).
         void sql_komut(SqlCeConnection con, string sql, params object[] p)
         {
@@ -128,6 +127,7 @@ namespace w_panel_opr
             }
         }
 
+        // Veritabanı işleminin sonucu.
         void olumlu3()
         {
             picboxinfo.Image = Properties.Resources.yesilok;

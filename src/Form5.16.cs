@@ -175,44 +175,45 @@ namespace w_panel_opr
             gizli_tus(e, () => gizli_deger(textBox25, 12, lang436)); // komut 12
         }
 
+        // Çalışma saati kutuları yalnız Enter'la gönderir; harfleri textBox13_KeyUp ve kardeşleri reddeder.
         void textBox13_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) gizli_tus(e, gizli_saat); // harfleri KeyUp reddeder
+            if (e.KeyChar == 13) gizli_tus(e, gizli_saat);
         }
 
         void textBox14_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) gizli_tus(e, gizli_saat); // harfleri KeyUp reddeder
+            if (e.KeyChar == 13) gizli_tus(e, gizli_saat);
         }
 
         void textBox15_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) gizli_tus(e, gizli_saat); // harfleri KeyUp reddeder
+            if (e.KeyChar == 13) gizli_tus(e, gizli_saat);
         }
 
         void textBox16_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) gizli_tus(e, gizli_saat); // harfleri KeyUp reddeder
+            if (e.KeyChar == 13) gizli_tus(e, gizli_saat);
         }
 
         void textBox17_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) gizli_tus(e, gizli_saat); // harfleri KeyUp reddeder
+            if (e.KeyChar == 13) gizli_tus(e, gizli_saat);
         }
 
         void textBox85_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) gizli_tus(e, gizli_saat); // harfleri KeyUp reddeder
+            if (e.KeyChar == 13) gizli_tus(e, gizli_saat);
         }
 
         void textBox86_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) gizli_tus(e, gizli_saat); // harfleri KeyUp reddeder
+            if (e.KeyChar == 13) gizli_tus(e, gizli_saat);
         }
 
         void textBox87_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) gizli_tus(e, gizli_saat); // harfleri KeyUp reddeder
+            if (e.KeyChar == 13) gizli_tus(e, gizli_saat);
         }
 
         void textBox19_KeyPress(object sender, KeyPressEventArgs e) //Mesaj alanı turkce karakter yasak
