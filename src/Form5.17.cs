@@ -140,30 +140,21 @@ namespace w_panel_opr
 
         void buttontablotanitim_Click(object sender, EventArgs e)
         {
-            paneltablotanitim.Visible = true;
-            panelform.Visible = true;
-            panelhepsi.Visible = true;
-            panellistele.Visible = false;
-            panelterminal.Visible = false;
-            panelgrup.Visible = false;
-            panelokuyucu.Visible = false;
-            panelokuyucu8.Visible = false;
-            paneltanitim.Visible = false;
-            panelkapasite.Visible = false;
-            panelinfo1.Visible = true;
-            picboxinfo.Visible = true;
-            rchmesaj.Visible = true;
-            progressBar1.Visible = true;
-            buttonlistele.ForeColor = System.Drawing.SystemColors.WindowText;
-            buttonterminal.ForeColor = System.Drawing.SystemColors.WindowText;
-            buttontanitim.ForeColor = System.Drawing.SystemColors.WindowText;
-            buttontablotanitim.ForeColor = System.Drawing.SystemColors.Window;
-            buttongrup.ForeColor = System.Drawing.SystemColors.WindowText;
-            buttonokuyucular.ForeColor = System.Drawing.SystemColors.WindowText;
-            buttonkapasite.ForeColor = System.Drawing.SystemColors.WindowText;
-
-            timer4.Enabled = false;
+            sayfa_ac(paneltablotanitim, buttontablotanitim);
             ipler_oku();
+        }
+
+        // panelform/panelhepsi içindeki sayfayı (tablo tanıtım, kapasite) açar, diğer sayfaları gizler;
+        // düğmesi beyaz, diğerleri varsayılan renkte.
+        void sayfa_ac(Panel sayfa, Button dugme)
+        {
+            foreach (Panel p in new[] { panellistele, panelterminal, panelgrup, panelokuyucu, panelokuyucu8, paneltanitim, paneltablotanitim, panelkapasite })
+                p.Visible = p == sayfa;
+            panelform.Visible = panelhepsi.Visible = true;
+            panelinfo1.Visible = picboxinfo.Visible = rchmesaj.Visible = progressBar1.Visible = true;
+            foreach (Button b in new[] { buttonlistele, buttonterminal, buttontanitim, buttontablotanitim, buttongrup, buttonokuyucular, buttonkapasite })
+                b.ForeColor = b == dugme ? System.Drawing.SystemColors.Window : System.Drawing.SystemColors.WindowText;
+            timer4.Enabled = false;
         }
 
         // Listele Tablosundan Taşı: tabloda IP'si olmayan zillerin IP, port, ID ve adı yeni satır olur.

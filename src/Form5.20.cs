@@ -9,29 +9,7 @@ namespace w_panel_opr
     {
         void buttonkapasite_Click(object sender, EventArgs e)
         {
-            panelkapasite.Visible = true;
-            panelform.Visible = true;
-            panelhepsi.Visible = true;
-            panellistele.Visible = false;
-            panelterminal.Visible = false;
-            panelgrup.Visible = false;
-            panelokuyucu.Visible = false;
-            panelokuyucu8.Visible = false;
-            paneltablotanitim.Visible = false;
-            paneltanitim.Visible = false;
-            panelinfo1.Visible = true;
-            picboxinfo.Visible = true;
-            rchmesaj.Visible = true;
-            progressBar1.Visible = true;
-            buttonlistele.ForeColor = System.Drawing.SystemColors.WindowText;
-            buttonterminal.ForeColor = System.Drawing.SystemColors.WindowText;
-            buttontanitim.ForeColor = System.Drawing.SystemColors.WindowText;
-            buttontablotanitim.ForeColor = System.Drawing.SystemColors.WindowText;
-            buttongrup.ForeColor = System.Drawing.SystemColors.WindowText;
-            buttonokuyucular.ForeColor = System.Drawing.SystemColors.WindowText;
-            buttonkapasite.ForeColor = System.Drawing.SystemColors.Window;
-
-            timer4.Enabled = false;
+            sayfa_ac(panelkapasite, buttonkapasite);
             kapasite_oku();
         }
 
