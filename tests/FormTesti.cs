@@ -137,6 +137,26 @@ namespace w_panel_opr.Tests
         }
     }
 
+    // A shown Form5 whose list holds one bell row (127.0.0.1), a bell inside the test.
+    public abstract class ZilliFormTesti : FormTesti
+    {
+        protected TestZili zil;
+
+        [SetUp]
+        public void ZilAc()
+        {
+            zil = new TestZili();
+            ZilSatiri(zil.Port);
+            Ac();
+        }
+
+        [TearDown]
+        public void ZilKapat()
+        {
+            zil.Dispose();
+        }
+    }
+
     // A bell inside the test: answers each packet with the given byte and keeps what arrived.
     public class TestZili : IDisposable
     {

@@ -9,24 +9,8 @@ namespace w_panel_opr.Tests
 {
     // Zil sayfasının gizli kutuları: her test bir grup; '0' cevabı (lang392) ortak yardımcıdan, bir kez denenir.
     [TestFixture]
-    public class GizliKutularTests : FormTesti
+    public class GizliKutularTests : ZilliFormTesti
     {
-        TestZili zil;
-
-        [SetUp]
-        public void ZilAc()
-        {
-            zil = new TestZili();
-            ZilSatiri(zil.Port);
-            Ac();
-        }
-
-        [TearDown]
-        public void ZilKapat()
-        {
-            zil.Dispose();
-        }
-
         static byte[] Paket9(params byte[] v)
         {
             byte[] p = new byte[9];

@@ -6,25 +6,15 @@ using NUnit.Framework;
 namespace w_panel_opr.Tests
 {
     [TestFixture]
-    public class ZilSaatleriTests : FormTesti
+    public class ZilSaatleriTests : ZilliFormTesti
     {
-        TestZili zil;
         DataGridView grid;
 
         [SetUp]
         public void ZilKur()
         {
-            zil = new TestZili();
-            ZilSatiri(zil.Port);
-            Ac();
             Alan<TextBox>("textBox110").Text = "21";
             grid = Alan<DataGridView>("dataGridView2");
-        }
-
-        [TearDown]
-        public void ZilKapat()
-        {
-            zil.Dispose();
         }
 
         void Satir(string saat, string sure, params int[] isaretli)

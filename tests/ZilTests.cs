@@ -9,24 +9,8 @@ namespace w_panel_opr.Tests
 {
     // The bell settings page (ZİL AYARLARI) against a bell in the test: row 0 of the list.
     [TestFixture]
-    public class ZilTests : FormTesti
+    public class ZilTests : ZilliFormTesti
     {
-        TestZili zil;
-
-        [SetUp]
-        public void ZilAc()
-        {
-            zil = new TestZili();
-            ZilSatiri(zil.Port);
-            Ac();
-        }
-
-        [TearDown]
-        public void ZilKapat()
-        {
-            zil.Dispose();
-        }
-
 
         TextBox Kutu(string ad) { return Alan<TextBox>(ad); }
 
