@@ -125,15 +125,7 @@ namespace w_panel_opr
                 tusaktif = 0;
                 return;
             }
-            ethtx9[0] = 8; // komut 8: kalibrasyon, [1] işaret (1 = eksi), [2] değer
-            ethtx9[1] = Convert.ToByte(m < 0 ? 1 : 0);
-            ethtx9[2] = Convert.ToByte(Math.Abs(m));
-            ethtx9[3] = 0;
-            ethtx9[4] = 0;
-            ethtx9[5] = 0;
-            ethtx9[6] = 0;
-            ethtx9[7] = Convert.ToByte((ethtx9[0] + ethtx9[1] + ethtx9[2] + ethtx9[3] + ethtx9[4] + ethtx9[5] + ethtx9[6]) % 256);
-            ethtx9[8] = 9;
+            paket9(8, Convert.ToByte(m < 0 ? 1 : 0), Convert.ToByte(Math.Abs(m))); // komut 8: kalibrasyon, [1] işaret (1 = eksi), [2] değer
             no(1);
 
             if (bytes[0] == 49)
