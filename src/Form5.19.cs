@@ -79,7 +79,12 @@ namespace w_panel_opr
                 tusaktif = 1;
             string ip = Convert.ToString(dataGridView1[0, indexx].Value);
             Control[][] ok = okuyucular(sekiz);
-            int say = 0;
+            if (Array.TrueForAll(ok, o => o[1].Text.Trim() == "")) // hiç ad yoksa ne satır silinir ne zile gidilir
+            {
+                MessageBox.Show(lang365, lang298, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                tusaktif = 0;
+                return;
+            }
             using (SqlCeConnection con = new SqlCeConnection(conString))
             {
                 try { con.Open(); }
@@ -124,11 +129,9 @@ namespace w_panel_opr
                     }
                     sql_komut(con, "DELETE FROM reader WHERE r_termid=@p0 AND r_id=@p1", Convert.ToInt32(id), n + 1);
                     sql_komut(con, "INSERT INTO reader (r_termid, r_id, tanim, fonk) VALUES (@p0, @p1, @p2, @p3)", Convert.ToInt32(id), n + 1, o[1].Text, (int)ethtx36[2]);
-                    say++;
                 }
             }
-            if (say == 0) MessageBox.Show(lang365, lang298, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            else mesaj_goster(lang434);
+            mesaj_goster(lang434);
             tusaktif = 0;
         }
 

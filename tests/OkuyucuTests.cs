@@ -73,6 +73,12 @@ namespace w_panel_opr.Tests
             Tikla("button5_Click");
             Assert.AreEqual(3, zil.Paketler.Count);
             Assert.AreEqual("A", Deger("SELECT group_concat(tanim) FROM reader"));
+            // every name emptied: refused with lang365, and the bell's row stays
+            Alan<TextBox>("textBox27").Text = "";
+            Tikla("button5_Click");
+            Assert.AreEqual(Alan<string>("lang365"), Mesajlar.Last());
+            Assert.AreEqual(3, zil.Paketler.Count);
+            Assert.AreEqual("A", Deger("SELECT group_concat(tanim) FROM reader"));
         }
 
         [Test]
