@@ -60,7 +60,9 @@ namespace w_panel_opr
         // textBox24 gibi tek bayt, en çok 255.
         void gizli_deger(TextBox kutu, byte komut, string mesaj)
         {
-            if (Convert.ToDecimal(kutu.Text) > 255)
+            if (kutu.Text == "")
+                MessageBox.Show(lang299, lang298, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            else if (Convert.ToDecimal(kutu.Text) > 255)
             {
                 MessageBox.Show(lang300, lang298, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 kutu.Text = "";
@@ -72,6 +74,11 @@ namespace w_panel_opr
         // textBox26 gibi: saniye x 5 iki bayt (yüksek, düşük), en çok 12000.
         void gizli_role(TextBox kutu, byte role)
         {
+            if (kutu.Text == "")
+            {
+                MessageBox.Show(lang299, lang298, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             int m = Convert.ToInt32(Convert.ToDouble(kutu.Text) * 5);
             if (m > 12000)
             {

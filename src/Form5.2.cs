@@ -36,8 +36,14 @@ namespace w_panel_opr
             if (e.KeyChar == 13)
             {
                 ethtx9[0] = 30;
-                // An empty box or non-numeric text throws here. Key filtering only blocks
-                // characters as they are typed, not text that is pasted.
+                // An empty box is refused with lang299. Key filtering only blocks characters as
+                // they are typed, not text that is pasted.
+                if (textBox24.Text == "")
+                {
+                    MessageBox.Show(lang299, lang298, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    tusaktif = 0;
+                    return;
+                }
                 decimal m = Convert.ToDecimal(textBox24.Text);
                 if (m > 255)
                 {
@@ -109,6 +115,12 @@ namespace w_panel_opr
             if (e.KeyChar == 13)
             {
                 ethtx9[0] = 19;
+                if (textBox26.Text == "")
+                {
+                    MessageBox.Show(lang299, lang298, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    tusaktif = 0;
+                    return;
+                }
                 double m = Convert.ToDouble(textBox26.Text) * 5;
                 if (m > 12000)
                 {

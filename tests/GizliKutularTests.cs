@@ -62,7 +62,15 @@ namespace w_panel_opr.Tests
         {
             Yaz("textBox25", "300");
             Tus("textBox25_KeyPress", '\r');
-            Assert.AreEqual(new[] { L(300) }, Mesajlar.ToArray());
+            Yaz("textBox24", "");
+            Tus("textBox24_KeyPress", '\r');
+            Yaz("textBox26", "");
+            Tus("textBox26_KeyPress", '\r');
+            Yaz("textBox25", "");
+            Tus("textBox25_KeyPress", '\r');
+            Yaz("textBox61", "");
+            Tus("textBox61_KeyPress", '\r');
+            Assert.AreEqual(new[] { L(300), L(299), L(299), L(299), L(299) }, Mesajlar.ToArray());
             Assert.AreEqual(0, zil.Paketler.Count);
 
             Yaz("textBox22", "7");
