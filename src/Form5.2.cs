@@ -363,7 +363,7 @@ namespace w_panel_opr
             else
             {
                 aa++;
-                if (aa > 5000)
+                if (aa > 0)
                 {
                     rchmesaj.Text = lang392;
                     timer1.Enabled = true;

@@ -75,6 +75,7 @@ namespace w_panel_opr
                         try
                         {
                             cmd.ExecuteNonQuery();
+                            dataGridView3.Rows.RemoveAt(i);
                             olumlu3();
                         }
                         catch (SqlCeException sq)
@@ -86,9 +87,6 @@ namespace w_panel_opr
                     }
                     _conn.Close();
                 }
-                // The grid row is removed even when the DELETE fails, so the grid and the ipler
-                // table can differ until they are reloaded.
-                dataGridView3.Rows.RemoveAt(i);
             }
         }
 
@@ -321,10 +319,9 @@ namespace w_panel_opr
             }
             else
             {
-                // zone is a local that starts at 0 on every call, so it only reaches 1 here. The
-                // "> 5000" branch cannot be reached from this method alone.
+                // zone is a local that starts at 0 on every call, so the first failure shows lang392.
                 zone++;
-                if (zone > 5000)
+                if (zone > 0)
                 {
                     rchmesaj.Text = lang392;
                     timer1.Enabled = true;

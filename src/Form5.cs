@@ -123,7 +123,7 @@ namespace w_panel_opr
                 else if (form2.firmalisans == 6) { ss = "C:\\TALTALIA\\"; yaz.WriteLine(ss); }
                 else { ss = "C:\\BELLWORKS\\"; yaz.WriteLine(ss); }
                 // The backup folder name is built from the localized text in lang448.
-                ss = "C:\\ "+lang448+"\\"; yaz.WriteLine(ss); //C:\\YEDEK\\
+                ss = "C:\\"+lang448+"\\"; yaz.WriteLine(ss); //C:\\YEDEK\\
                 ss = "8"; yaz.WriteLine(ss); ss = "1"; yaz.WriteLine(ss);
                 yaz.Close();
             }

@@ -14,7 +14,7 @@ namespace w_panel_opr.Tests
             Assert.IsTrue(Alan<Button>("buttonlistele").Enabled);
             Assert.IsTrue(Alan<Button>("buttonterminal").Enabled);
             string[] satirlar = File.ReadAllLines(Path.Combine(klasor, "path.txt"));
-            Assert.AreEqual(new[] { "C:\\BELLWORKS\\", "C:\\ YEDEK\\", "8", "1" }, satirlar);
+            Assert.AreEqual(new[] { "C:\\BELLWORKS\\", "C:\\YEDEK\\", "8", "1" }, satirlar);
         }
 
         [Test]

@@ -120,7 +120,7 @@ namespace w_panel_opr.Tests
             Ac();
             Alan<TextBox>("textBox1").Text = "3";
             Cagir("textBox1_KeyUp", form, new KeyEventArgs(Keys.D3));
-            Assert.AreEqual(new[] { "C:\\BELLWORKS\\", "C:\\ YEDEK\\", "8", "1", "3" }, File.ReadAllLines(Path.Combine(klasor, "path.txt")));
+            Assert.AreEqual(new[] { "C:\\BELLWORKS\\", "C:\\YEDEK\\", "8", "1", "3" }, File.ReadAllLines(Path.Combine(klasor, "path.txt")));
         }
     }
 }

@@ -43,6 +43,9 @@ namespace w_panel_opr.Tests
             Assert.AreEqual((13 + 8 + 30 + 5 + 128 + 128 + 12 + 5 + 30 + 3 + 1) % 256, p[126]);
             Assert.AreEqual(128, p[127]);
             Assert.AreEqual(Alan<string>("lang400"), Mesaj);
+            zil.Cevap = (byte)'0';
+            Tikla("btnzilcaldirma_Click");
+            Assert.AreEqual(Alan<string>("lang392"), Mesaj);
         }
 
         [Test]
@@ -54,6 +57,10 @@ namespace w_panel_opr.Tests
             Tikla("pictureBox48_Click");
             Assert.AreEqual(1, grid.Rows.Count - 1);
             Assert.AreEqual(new byte[] { 12, 5, 30, 0, 0, 0 }, new ArraySegment<byte>(zil.Paketler[0], 1, 6));
+            Assert.AreEqual(Alan<string>("lang400"), Mesaj);
+            zil.Cevap = (byte)'0';
+            Tikla("pictureBox48_Click");
+            Assert.AreEqual(Alan<string>("lang392"), Mesaj);
         }
 
         [Test]
