@@ -5,12 +5,6 @@ using System.Windows.Forms;
 
 namespace w_panel_opr
 {
-    // Tarih alanları; gun haftanın günüdür.
-    public struct tarihst
-    {
-        public byte gun;
-    }
-
     public partial class Form5 : Form
     {
         string lang293, lang294, lang295, lang296, lang297, lang298, lang299, lang300, lang301, lang302, lang303, lang304, lang305, lang306, lang307, lang308, lang309,

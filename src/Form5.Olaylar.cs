@@ -389,7 +389,6 @@ namespace w_panel_opr
                 s_line6 = Convert.ToString(dataGridView1[10, i].Value);
                 s_line8 = Convert.ToString(dataGridView1[11, i].Value);
                 s_line7 = "H";
-                s_ip = s_ip.Substring(0, s_ip.Length);
                 // Rows with an empty address are not written.
                 if (s_ip == "") continue;
                 // Rows marked "LAN" in column 6 are left out of the text file.
@@ -440,14 +439,13 @@ namespace w_panel_opr
         private void dataGridView9_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             int rs = dataGridView9.CurrentRow.Index;
-            int cs = dataGridView9.CurrentCell.ColumnIndex;
 
-            if (Convert.ToBoolean(dataGridView9[5, rs].Selected) && dataGridView9[4, rs].ReadOnly == false)
+            if (dataGridView9[5, rs].Selected && dataGridView9[4, rs].ReadOnly == false)
             {
                 dataGridView9[4, rs].ReadOnly = true;
                 dataGridView9[4, rs].Value = "***";
             }
-            else if (Convert.ToBoolean(dataGridView9[5, rs].Selected) && dataGridView9[4, rs].ReadOnly)
+            else if (dataGridView9[5, rs].Selected && dataGridView9[4, rs].ReadOnly)
             {
                 dataGridView9[4, rs].ReadOnly = false;
                 dataGridView9[4, rs].Value = "0";

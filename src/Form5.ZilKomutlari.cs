@@ -52,8 +52,7 @@ namespace w_panel_opr
                 }
                 else
                 {
-                    string s = textBox24.Text;
-                    ethtx9[1] = Convert.ToByte(s);
+                    ethtx9[1] = Convert.ToByte(textBox24.Text);
                     ethtx9[2] = 0;
                     ethtx9[3] = 0;
                     ethtx9[4] = 0;
@@ -157,7 +156,7 @@ namespace w_panel_opr
 
                 }
             }
-            else if (e.KeyChar == (char)(','))
+            else if (e.KeyChar == ',')
             {
                 tusaktif = 0;
                 return;
@@ -603,14 +602,10 @@ namespace w_panel_opr
             {
                 ethtx9[0] = 4;
                 ethtx9[1] = 1;
-                string k = textBox5.Text;
-                ethtx9[2] = Convert.ToByte(k);
-                k = textBox37.Text;
-                ethtx9[3] = Convert.ToByte(k);
-                k = textBox38.Text;
-                ethtx9[4] = Convert.ToByte(k);
-                k = textBox39.Text;
-                ethtx9[5] = Convert.ToByte(k);
+                ethtx9[2] = Convert.ToByte(textBox5.Text);
+                ethtx9[3] = Convert.ToByte(textBox37.Text);
+                ethtx9[4] = Convert.ToByte(textBox38.Text);
+                ethtx9[5] = Convert.ToByte(textBox39.Text);
                 ethtx9[6] = 0;
 
                 ethtx9[7] = Convert.ToByte((ethtx9[0] + ethtx9[1] + ethtx9[2] + ethtx9[3] + ethtx9[4] + ethtx9[5] + ethtx9[6]) % 256);

@@ -105,8 +105,6 @@ namespace w_panel_opr
             string path = directorym + "path.txt";
             
 
-            tarihst zzb; zzb.gun = Convert.ToByte(1);
-
             wintarihbul();
 
             string ss; StreamReader oku; string pandastr;
@@ -483,7 +481,7 @@ namespace w_panel_opr
                 dataGridView6.Rows.Clear();
                 // i counts only the rows actually added, so the grid indexes stay aligned even
                 // when readers are skipped.
-                int i = 0; string s = "";
+                int i = 0;
 
                 using (SqlCeCommand cmd = new SqlCeCommand("SELECT r.r_termid,r.r_id,r.tanim,r.fonk,i.tur FROM reader r,ipler i where r.r_termid=i.id_no order by r.r_termid,r.r_id", con))
                 {
